@@ -1,0 +1,37 @@
+using System.Linq;
+using PRIBEVAN;
+using TMPro;
+using UnityEngine;
+
+public class VisualDebugger : MonoBehaviour
+{
+    [SerializeField]
+    private TextMeshProUGUI _text;
+
+    private void Awake() { }
+
+    public void Hide()
+    {
+        gameObject.SetActive(false);
+    }
+
+    public void Toggle()
+    {
+        gameObject.SetActive(!gameObject.activeSelf);
+    }
+
+    public void Update()
+    {
+        // Keeps the previous text when nothing is ready; Unity skips Update entirely while the
+        // panel is hidden.
+        if (!Game.IsReady() || Log.VisualLogs.IsNullOrEmpty())
+        {
+            return;
+        }
+
+        _text.text = string.Empty;
+        var strings = Log.VisualLogs.Values.ToArray();
+        string value = string.Join("\n", strings);
+        _text.text = value;
+    }
+}
