@@ -17,6 +17,11 @@ public class WebCamStreamer
         get { return devices.ToArray(); }
     }
 
+    public void AddDevice(RemoteWebCamDevice device)
+    {
+        devices.Add(device);
+    }
+
     private RemoteWebCamDevice GetDevice(string deviceName)
     {
         // Matches names exactly and returns the first device with that name, so duplicate names

@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks a type that is referred to by an alias.
+/// </summary>
+public class TypeAliasAttribute : System.Attribute
+{
+}
