@@ -34,7 +34,7 @@ public class StartTests
         Log.VisualLogs.Remove("first");
         Log.VisualLogs.Remove("second");
         debugger.Update();
-        Assert.Equal("one\ntwo", text.text);
+        Assert.Equal(string.Empty, text.text);
     }
 
     [Fact]

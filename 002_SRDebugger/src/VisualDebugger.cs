@@ -22,14 +22,19 @@ public class VisualDebugger : MonoBehaviour
 
     public void Update()
     {
-        // Keeps the previous text when nothing is ready; Unity skips Update entirely while the
-        // panel is hidden.
-        if (!Game.IsReady() || Log.VisualLogs.IsNullOrEmpty())
+        // Keeps the previous text until the game is ready and clears it when no lines are left;
+        // Unity skips Update entirely while the panel is hidden.
+        if (!Game.IsReady())
         {
             return;
         }
 
         _text.text = string.Empty;
+        if (Log.VisualLogs.IsNullOrEmpty())
+        {
+            return;
+        }
+
         var strings = Log.VisualLogs.Values.ToArray();
         string value = string.Join("\n", strings);
         _text.text = value;
