@@ -3,7 +3,7 @@ namespace Lantaro.MyChild {
     /// Pose values are 0, 1 and 2. Default is 0, so an unset field means Default.
     /// </summary>
     [System.Serializable]
-    [global::TypeAliasAttribute]
+    [TypeAlias]
     public enum CharacterPose {
         Default = 0b_0,
         Studying = 0b_0001,
@@ -14,7 +14,7 @@ namespace Lantaro.MyChild {
     /// Green is 0b0011, the same bits as Red | Blue. The values can't be treated as independent
     /// flags, so compare them for equality, not with bit tests.
     /// </summary>
-    [global::TypeAliasAttribute]
+    [TypeAlias]
     public enum CharacterClothing {
         Standard = 0b_0,
         Red = 0b_0001,

@@ -19,7 +19,7 @@ namespace PRIBEVAN.GameTime
     /// Each named period uses its own single bit: Morning = 1, Noon = 2, Afternoon = 4, Evening =
     /// 8, EveningOvertime = 16, Night = 32.
     /// </summary>
-    [global::TypeAliasAttribute]
+    [TypeAlias]
     public enum TimeOfDayPeriod
     {
         /// <summary>
