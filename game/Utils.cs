@@ -23,13 +23,13 @@ public static class Utils
             int len = Math.Min(buffer.Length, numBytes);
             // Stops early when the source ends, so fewer than numBytes may be copied without any
             // error.
-            int r = src.Read(buffer, 0, len);
-            if (r <= 0)
+            int read = src.Read(buffer, 0, len);
+            if (read <= 0)
             {
                 break;
             }
-            dst.Write(buffer, 0, r);
-            numBytes -= r;
+            dst.Write(buffer, 0, read);
+            numBytes -= read;
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using PRIBEVAN;
 using TMPro;
 using UnityEngine;
@@ -35,8 +34,6 @@ public class VisualDebugger : MonoBehaviour
             return;
         }
 
-        var strings = Log.VisualLogs.Values.ToArray();
-        string value = string.Join("\n", strings);
-        _text.text = value;
+        _text.text = string.Join("\n", Log.VisualLogs.Values);
     }
 }
