@@ -38,7 +38,7 @@ public class StartTests
     }
 
     [Fact]
-    public void ToggleFlipsAndHideClearsVisualDebugger()
+    public void ToggleFlipsAndHideHidesVisualDebugger()
     {
         var debugger = new GameObject().AddComponent<VisualDebugger>();
 
